@@ -17,13 +17,15 @@ namespace Tmark
 {
     class JRDBConnect
     {
+        // The site root is read from JRDB_SITE when it is set, so that another server can stand in.
+        static readonly string strSiteUrl = Environment.GetEnvironmentVariable("JRDB_SITE") ?? @"https://www.jrdb.com";
         /// <summary>
         /// The check URL is also the index page scraped for dates; KY paths carry the stable data
         /// and CY paths the training data.
         /// </summary>
-        const string strCheckUrl = @"https://www.jrdb.com/member/data/Kyh/index.html";
-        const string strCYLzhUrl = @"https://www.jrdb.com/member/data/Cyb/";
-        const string strKYLzhUrl = @"https://www.jrdb.com/member/data/Kyh/";
+        static readonly string strCheckUrl = strSiteUrl + @"/member/data/Kyh/index.html";
+        static readonly string strCYLzhUrl = strSiteUrl + @"/member/data/Cyb/";
+        static readonly string strKYLzhUrl = strSiteUrl + @"/member/data/Kyh/";
         const string strCYFilePrefix = "CYB";
         const string strKYFilePrefix = "KYH";
 

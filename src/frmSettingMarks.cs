@@ -183,372 +183,372 @@ namespace Tmark
 			switch (settings.Mark02)
 			{
 				case "11":
-					this.rdbSougou02.Select();
+					this.rdbSougou02.Checked = true;
 					break;
 				case "12":
-					this.rdbIDM02.Select();
+					this.rdbIDM02.Checked = true;
 					break;
 				case "13":
-					this.rdbJyoho02.Select();
+					this.rdbJyoho02.Checked = true;
 					break;
 				case "14":
-					this.rdbKishu02.Select();
+					this.rdbKishu02.Checked = true;
 					break;
 				case "15":
-					this.rdbKyusha02.Select();
+					this.rdbKyusha02.Checked = true;
 					break;
 				case "16":
-					this.rdbChokyo02.Select();
+					this.rdbChokyo02.Checked = true;
 					break;
 				case "17":
-					this.rdbGekisou02.Select();
+					this.rdbGekisou02.Checked = true;
 					break;
 				case "18":
-					this.rdbTenkai02.Select();
+					this.rdbTenkai02.Checked = true;
 					break;
 				case "19":
-					this.rdbTenkaiMark02.Select();
+					this.rdbTenkaiMark02.Checked = true;
 					break;
 				case "20":
-					this.rdbManken02.Select();
+					this.rdbManken02.Checked = true;
 					break;
 				case "21":
-					this.rdbChokyoYajirushi02.Select();
+					this.rdbChokyoYajirushi02.Checked = true;
 					break;
 				case "22":
-					this.rdbKyushaHyoka02.Select();
+					this.rdbKyushaHyoka02.Checked = true;
 					break;
 				case "23":
-					this.rdbChokyoryo02.Select();
+					this.rdbChokyoryo02.Checked = true;
 					break;
 				case "24":
-					this.rdbShiage02.Select();
+					this.rdbShiage02.Checked = true;
 					break;
 				case "99":
-					this.rdbNothing02.Select();
+					this.rdbNothing02.Checked = true;
 					break;
 				// A code outside "11" to "24" and "99", including null or empty, falls back to
 				// showing no mark for this row.
 				default:
-					this.rdbNothing02.Select();
+					this.rdbNothing02.Checked = true;
 					break;
 			}
 			//３行目
 			switch (settings.Mark03)
 			{
 				case "11":
-					this.rdbSougou03.Select();
+					this.rdbSougou03.Checked = true;
 					break;
 				case "12":
-					this.rdbIDM03.Select();
+					this.rdbIDM03.Checked = true;
 					break;
 				case "13":
-					this.rdbJyoho03.Select();
+					this.rdbJyoho03.Checked = true;
 					break;
 				case "14":
-					this.rdbKishu03.Select();
+					this.rdbKishu03.Checked = true;
 					break;
 				case "15":
-					this.rdbKyusha03.Select();
+					this.rdbKyusha03.Checked = true;
 					break;
 				case "16":
-					this.rdbChokyo03.Select();
+					this.rdbChokyo03.Checked = true;
 					break;
 				case "17":
-					this.rdbGekisou03.Select();
+					this.rdbGekisou03.Checked = true;
 					break;
 				case "18":
-					this.rdbTenkai03.Select();
+					this.rdbTenkai03.Checked = true;
 					break;
 				case "19":
-					this.rdbTenkaiMark03.Select();
+					this.rdbTenkaiMark03.Checked = true;
 					break;
 				case "20":
-					this.rdbManken03.Select();
+					this.rdbManken03.Checked = true;
 					break;
 				case "21":
-					this.rdbChokyoYajirushi03.Select();
+					this.rdbChokyoYajirushi03.Checked = true;
 					break;
 				case "22":
-					this.rdbKyushaHyoka03.Select();
+					this.rdbKyushaHyoka03.Checked = true;
 					break;
 				case "23":
-					this.rdbChokyoryo03.Select();
+					this.rdbChokyoryo03.Checked = true;
 					break;
 				case "24":
-					this.rdbShiage03.Select();
+					this.rdbShiage03.Checked = true;
 					break;
 				case "99":
-					this.rdbNothing03.Select();
+					this.rdbNothing03.Checked = true;
 					break;
 				// Same fallback as row 2: an unrecognised or missing code shows no mark.
 				default:
-					this.rdbNothing03.Select();
+					this.rdbNothing03.Checked = true;
 					break;
 			}
 			//４行目
 			switch (settings.Mark04)
 			{
 				case "11":
-					this.rdbSougou04.Select();
+					this.rdbSougou04.Checked = true;
 					break;
 				case "12":
-					this.rdbIDM04.Select();
+					this.rdbIDM04.Checked = true;
 					break;
 				case "13":
-					this.rdbJyoho04.Select();
+					this.rdbJyoho04.Checked = true;
 					break;
 				case "14":
-					this.rdbKishu04.Select();
+					this.rdbKishu04.Checked = true;
 					break;
 				case "15":
-					this.rdbKyusha04.Select();
+					this.rdbKyusha04.Checked = true;
 					break;
 				case "16":
-					this.rdbChokyo04.Select();
+					this.rdbChokyo04.Checked = true;
 					break;
 				case "17":
-					this.rdbGekisou04.Select();
+					this.rdbGekisou04.Checked = true;
 					break;
 				case "18":
-					this.rdbTenkai04.Select();
+					this.rdbTenkai04.Checked = true;
 					break;
 				case "19":
-					this.rdbTenkaiMark04.Select();
+					this.rdbTenkaiMark04.Checked = true;
 					break;
 				case "20":
-					this.rdbManken04.Select();
+					this.rdbManken04.Checked = true;
 					break;
 				case "21":
-					this.rdbChokyoYajirushi04.Select();
+					this.rdbChokyoYajirushi04.Checked = true;
 					break;
 				case "22":
-					this.rdbKyushaHyoka04.Select();
+					this.rdbKyushaHyoka04.Checked = true;
 					break;
 				case "23":
-					this.rdbChokyoryo04.Select();
+					this.rdbChokyoryo04.Checked = true;
 					break;
 				case "24":
-					this.rdbShiage04.Select();
+					this.rdbShiage04.Checked = true;
 					break;
 				case "99":
-					this.rdbNothing04.Select();
+					this.rdbNothing04.Checked = true;
 					break;
 				// Same fallback: an unrecognised or missing code shows no mark.
 				default:
-					this.rdbNothing04.Select();
+					this.rdbNothing04.Checked = true;
 					break;
 			}
 			//５行目
 			switch (settings.Mark05)
 			{
 				case "11":
-					this.rdbSougou05.Select();
+					this.rdbSougou05.Checked = true;
 					break;
 				case "12":
-					this.rdbIDM05.Select();
+					this.rdbIDM05.Checked = true;
 					break;
 				case "13":
-					this.rdbJyoho05.Select();
+					this.rdbJyoho05.Checked = true;
 					break;
 				case "14":
-					this.rdbKishu05.Select();
+					this.rdbKishu05.Checked = true;
 					break;
 				case "15":
-					this.rdbKyusha05.Select();
+					this.rdbKyusha05.Checked = true;
 					break;
 				case "16":
-					this.rdbChokyo05.Select();
+					this.rdbChokyo05.Checked = true;
 					break;
 				case "17":
-					this.rdbGekisou05.Select();
+					this.rdbGekisou05.Checked = true;
 					break;
 				case "18":
-					this.rdbTenkai05.Select();
+					this.rdbTenkai05.Checked = true;
 					break;
 				case "19":
-					this.rdbTenkaiMark05.Select();
+					this.rdbTenkaiMark05.Checked = true;
 					break;
 				case "20":
-					this.rdbManken05.Select();
+					this.rdbManken05.Checked = true;
 					break;
 				case "21":
-					this.rdbChokyoYajirushi05.Select();
+					this.rdbChokyoYajirushi05.Checked = true;
 					break;
 				case "22":
-					this.rdbKyushaHyoka05.Select();
+					this.rdbKyushaHyoka05.Checked = true;
 					break;
 				case "23":
-					this.rdbChokyoryo05.Select();
+					this.rdbChokyoryo05.Checked = true;
 					break;
 				case "24":
-					this.rdbShiage05.Select();
+					this.rdbShiage05.Checked = true;
 					break;
 				case "99":
-					this.rdbNothing05.Select();
+					this.rdbNothing05.Checked = true;
 					break;
 				// Same fallback: an unrecognised or missing code shows no mark.
 				default:
-					this.rdbNothing05.Select();
+					this.rdbNothing05.Checked = true;
 					break;
 			}
 			//６行目
 			switch (settings.Mark06)
 			{
 				case "11":
-					this.rdbSougou06.Select();
+					this.rdbSougou06.Checked = true;
 					break;
 				case "12":
-					this.rdbIDM06.Select();
+					this.rdbIDM06.Checked = true;
 					break;
 				case "13":
-					this.rdbJyoho06.Select();
+					this.rdbJyoho06.Checked = true;
 					break;
 				case "14":
-					this.rdbKishu06.Select();
+					this.rdbKishu06.Checked = true;
 					break;
 				case "15":
-					this.rdbKyusha06.Select();
+					this.rdbKyusha06.Checked = true;
 					break;
 				case "16":
-					this.rdbChokyo06.Select();
+					this.rdbChokyo06.Checked = true;
 					break;
 				case "17":
-					this.rdbGekisou06.Select();
+					this.rdbGekisou06.Checked = true;
 					break;
 				case "18":
-					this.rdbTenkai06.Select();
+					this.rdbTenkai06.Checked = true;
 					break;
 				case "19":
-					this.rdbTenkaiMark06.Select();
+					this.rdbTenkaiMark06.Checked = true;
 					break;
 				case "20":
-					this.rdbManken06.Select();
+					this.rdbManken06.Checked = true;
 					break;
 				case "21":
-					this.rdbChokyoYajirushi06.Select();
+					this.rdbChokyoYajirushi06.Checked = true;
 					break;
 				case "22":
-					this.rdbKyushaHyoka06.Select();
+					this.rdbKyushaHyoka06.Checked = true;
 					break;
 				case "23":
-					this.rdbChokyoryo06.Select();
+					this.rdbChokyoryo06.Checked = true;
 					break;
 				case "24":
-					this.rdbShiage06.Select();
+					this.rdbShiage06.Checked = true;
 					break;
 				case "99":
-					this.rdbNothing06.Select();
+					this.rdbNothing06.Checked = true;
 					break;
 				// Same fallback: an unrecognised or missing code shows no mark.
 				default:
-					this.rdbNothing06.Select();
+					this.rdbNothing06.Checked = true;
 					break;
 			}
 			//７行目
 			switch (settings.Mark07)
 			{
 				case "11":
-					this.rdbSougou07.Select();
+					this.rdbSougou07.Checked = true;
 					break;
 				case "12":
-					this.rdbIDM07.Select();
+					this.rdbIDM07.Checked = true;
 					break;
 				case "13":
-					this.rdbJyoho07.Select();
+					this.rdbJyoho07.Checked = true;
 					break;
 				case "14":
-					this.rdbKishu07.Select();
+					this.rdbKishu07.Checked = true;
 					break;
 				case "15":
-					this.rdbKyusha07.Select();
+					this.rdbKyusha07.Checked = true;
 					break;
 				case "16":
-					this.rdbChokyo07.Select();
+					this.rdbChokyo07.Checked = true;
 					break;
 				case "17":
-					this.rdbGekisou07.Select();
+					this.rdbGekisou07.Checked = true;
 					break;
 				case "18":
-					this.rdbTenkai07.Select();
+					this.rdbTenkai07.Checked = true;
 					break;
 				case "19":
-					this.rdbTenkaiMark07.Select();
+					this.rdbTenkaiMark07.Checked = true;
 					break;
 				case "20":
-					this.rdbManken07.Select();
+					this.rdbManken07.Checked = true;
 					break;
 				case "21":
-					this.rdbChokyoYajirushi07.Select();
+					this.rdbChokyoYajirushi07.Checked = true;
 					break;
 				case "22":
-					this.rdbKyushaHyoka07.Select();
+					this.rdbKyushaHyoka07.Checked = true;
 					break;
 				case "23":
-					this.rdbChokyoryo07.Select();
+					this.rdbChokyoryo07.Checked = true;
 					break;
 				case "24":
-					this.rdbShiage07.Select();
+					this.rdbShiage07.Checked = true;
 					break;
 				case "99":
-					this.rdbNothing07.Select();
+					this.rdbNothing07.Checked = true;
 					break;
 				// Same fallback: an unrecognised or missing code shows no mark.
 				default:
-					this.rdbNothing07.Select();
+					this.rdbNothing07.Checked = true;
 					break;
 			}
 			//８行目
 			switch (settings.Mark08)
 			{
 				case "11":
-					this.rdbSougou08.Select();
+					this.rdbSougou08.Checked = true;
 					break;
 				case "12":
-					this.rdbIDM08.Select();
+					this.rdbIDM08.Checked = true;
 					break;
 				case "13":
-					this.rdbJyoho08.Select();
+					this.rdbJyoho08.Checked = true;
 					break;
 				case "14":
-					this.rdbKishu08.Select();
+					this.rdbKishu08.Checked = true;
 					break;
 				case "15":
-					this.rdbKyusha08.Select();
+					this.rdbKyusha08.Checked = true;
 					break;
 				case "16":
-					this.rdbChokyo08.Select();
+					this.rdbChokyo08.Checked = true;
 					break;
 				case "17":
-					this.rdbGekisou08.Select();
+					this.rdbGekisou08.Checked = true;
 					break;
 				case "18":
-					this.rdbTenkai08.Select();
+					this.rdbTenkai08.Checked = true;
 					break;
 				case "19":
-					this.rdbTenkaiMark08.Select();
+					this.rdbTenkaiMark08.Checked = true;
 					break;
 				case "20":
-					this.rdbManken08.Select();
+					this.rdbManken08.Checked = true;
 					break;
 				case "21":
-					this.rdbChokyoYajirushi08.Select();
+					this.rdbChokyoYajirushi08.Checked = true;
 					break;
 				case "22":
-					this.rdbKyushaHyoka08.Select();
+					this.rdbKyushaHyoka08.Checked = true;
 					break;
 				case "23":
-					this.rdbChokyoryo08.Select();
+					this.rdbChokyoryo08.Checked = true;
 					break;
 				case "24":
-					this.rdbShiage08.Select();
+					this.rdbShiage08.Checked = true;
 					break;
 				case "99":
-					this.rdbNothing08.Select();
+					this.rdbNothing08.Checked = true;
 					break;
 				// Same fallback: an unrecognised or missing code shows no mark.
 				default:
-					this.rdbNothing08.Select();
+					this.rdbNothing08.Checked = true;
 					break;
 			}
 		}
