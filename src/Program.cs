@@ -13,7 +13,12 @@ namespace Tmark
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new frmMain());
+            frmMain frm = new frmMain();
+            // A second copy closes itself in the constructor and has nothing to run.
+            if (!frm.IsDisposed)
+            {
+                Application.Run(frm);
+            }
         }
     }
 

@@ -56,6 +56,17 @@ namespace Tmark.Tests
             Assert.Equal(0, ps.ExitCode);
         }
 
+        // The clone's root folder, found above the test's output folder.
+        public static string Root()
+        {
+            string strRoot = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(strRoot, "stubs")))
+            {
+                strRoot = Path.GetDirectoryName(strRoot.TrimEnd('/'));
+            }
+            return (strRoot);
+        }
+
         public static string NewFolder()
         {
             string folder = Path.Combine(Path.GetTempPath(), "tmark-" + Guid.NewGuid().ToString("N"));

@@ -30,13 +30,8 @@ namespace Tmark.Tests
             int iPort = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
 
-            string strRoot = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(strRoot, "stubs")))
-            {
-                strRoot = Path.GetDirectoryName(strRoot.TrimEnd('/'));
-            }
             process = Process.Start(new ProcessStartInfo("python3",
-                string.Join(" ", Path.Combine(strRoot, "stubs", "jrdb_site.py"), iPort, "member", "sample", DataPath))
+                string.Join(" ", Path.Combine(Records.Root(), "stubs", "jrdb_site.py"), iPort, "member", "sample", DataPath))
             { UseShellExecute = false });
             for (int i = 0; i < 100 && !Answers(iPort); i++)
             {
