@@ -112,7 +112,8 @@ namespace Tmark
         /// <param name="lstDates"></param>
         /// <param name="jrdbMem"></param>
         /// <param name="appPath"></param>
-        public void downloadLZHFiles(List<string> lstDates, JRDBMember jrdbMem, string appPath)
+        /// <returns>すべて取得できたらtrue、失敗したらfalse</returns>
+        public bool downloadLZHFiles(List<string> lstDates, JRDBMember jrdbMem, string appPath)
         {
             try
             {
@@ -154,7 +155,7 @@ namespace Tmark
                     sb.Clear();
 
                     // Downloads run in sequence inside the try, so an exception on one file ends
-                    // the loop and later dates are not fetched; the caller gets no error back.
+                    // the loop, later dates are not fetched and the caller gets false.
                     wFile.DownloadFile(strKYLZH, strTmpKYLZH);
                     wFile.DownloadFile(strCYLZH, strTmpCYLZH);
 
@@ -166,7 +167,10 @@ namespace Tmark
             catch (Exception ex)
             {
                 string errmsg = ex.Message;
+                return (false);
             }
+
+            return (true);
 
         }
 

@@ -101,9 +101,14 @@ namespace Tmark
 
             FileStream fs = new FileStream(appPath + "\\tmark.xml",FileMode.Open);
 
-            settings = (TmarkSettings)xmlSerializer.Deserialize(fs);
-
-            fs.Close();
+            try
+            {
+                settings = (TmarkSettings)xmlSerializer.Deserialize(fs);
+            }
+            finally
+            {
+                fs.Close();
+            }
 
             return settings;
 

@@ -133,7 +133,12 @@ namespace Tmark
 
             // Order matters: extraction reads the downloaded archives, and conversion reads the
             // extracted files, all under the startup folder.
-            connect.downloadLZHFiles(lstSelectedDates, member,Application.StartupPath);
+            if (!connect.downloadLZHFiles(lstSelectedDates, member,Application.StartupPath))
+            {
+                this.Cursor = Cursors.Default;
+                System.Windows.Forms.MessageBox.Show("LZHファイルのダウンロードに失敗しました。");
+                return;
+            }
             convert.LzhExtract(lstSelectedDates,Application.StartupPath);
             convert.JRDBFile2Umashirushi(lstSelectedDates,Application.StartupPath,settings);
 

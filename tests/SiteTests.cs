@@ -94,7 +94,7 @@ namespace Tmark.Tests
             settings.TFJVPath = strTFJVPath;
             List<string> lstDates = new List<string> { "261213", "261212" };
 
-            new JRDBConnect().downloadLZHFiles(lstDates, Member("sample"), strAppPath);
+            Assert.True(new JRDBConnect().downloadLZHFiles(lstDates, Member("sample"), strAppPath));
             JRDBtoTFJV convert = new JRDBtoTFJV();
             convert.LzhExtract(lstDates, strAppPath);
             convert.JRDBFile2Umashirushi(lstDates, strAppPath, settings);
@@ -105,6 +105,8 @@ namespace Tmark.Tests
             Assert.Equal(Records.Line("　", "　", "○"), Records.MarkLine(strTFJVPath, 3, "UM265阪.DAT", 25));
             Assert.Equal(Records.Line("++"), Records.MarkLine(strTFJVPath, 6, "UM265中.DAT", 25));
             Assert.Equal(Records.Line("+ "), Records.MarkLine(strTFJVPath, 6, "UM265中.DAT", 37));
+            // A refused login is reported, not passed over.
+            Assert.False(new JRDBConnect().downloadLZHFiles(lstDates, Member("wrong"), strAppPath));
             Directory.Delete(strAppPath, true);
             Directory.Delete(strTFJVPath, true);
         }
