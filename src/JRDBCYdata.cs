@@ -55,7 +55,7 @@ namespace Tmark
             get
             {
                 //変更のみ
-                return (jrdbCode.getCourseShortName(jpString.CutStr(_CYRec, 0, 2)));
+                return (jrdbCode.getCourseShortName(jpString.CutStr(_CYRec, stpCourseCode - 1, lenCourseCode)));
             }
         }
 
@@ -64,7 +64,7 @@ namespace Tmark
         {
             get
             {
-                return (jpString.CutStr(_CYRec, 2, 2));
+                return (jpString.CutStr(_CYRec, stpYear - 1, lenYear));
             }
         }
 
@@ -73,7 +73,7 @@ namespace Tmark
         {
             get
             {
-                return (jpString.CutStr(_CYRec, 4, 1));
+                return (jpString.CutStr(_CYRec, stpRound - 1, lenRound));
             }
         }
 
@@ -84,7 +84,7 @@ namespace Tmark
             {
                 // The day digit is read as hexadecimal and returned in decimal, so "a" gives "10";
                 // a non-hex character throws FormatException.
-                return (int.Parse(jpString.CutStr(_CYRec, 5, 1), System.Globalization.NumberStyles.HexNumber).ToString());
+                return (int.Parse(jpString.CutStr(_CYRec, stpDay - 1, lenDay), System.Globalization.NumberStyles.HexNumber).ToString());
             }
         }
 
@@ -93,7 +93,7 @@ namespace Tmark
         {
             get
             {
-                return (jpString.CutStr(_CYRec, 6, 2));
+                return (jpString.CutStr(_CYRec, stpRaceNo - 1, lenRaceNo));
             }
         }
 
@@ -102,7 +102,7 @@ namespace Tmark
         {
             get
             {
-                return (jpString.CutStr(_CYRec, 8, 2));
+                return (jpString.CutStr(_CYRec, stpHorseNo - 1, lenHorseNo));
             }
         }
 
@@ -112,7 +112,7 @@ namespace Tmark
             get
             {
                 // Prefixes a space to the one-byte grade so the value is two characters wide.
-                return (" " + jpString.CutStr(_CYRec, stpChokyoryoHyoka - 1, 1));
+                return (" " + jpString.CutStr(_CYRec, stpChokyoryoHyoka - 1, lenChokyoryoHyoka));
             }
         }
 
@@ -121,8 +121,7 @@ namespace Tmark
         {
             get
             {
-                // Zero-based offset 36 is 1-based column 37, the ShiageHenka column.
-                return(jrdbCode.getShiageHenka(jpString.CutStr(_CYRec, stpChokyoryoHyoka, 1)));
+                return(jrdbCode.getShiageHenka(jpString.CutStr(_CYRec, stpShiageHenka - 1, lenShiageHenka)));
             }
         }
 

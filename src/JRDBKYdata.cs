@@ -90,7 +90,7 @@ namespace Tmark
             get
             {
                 //変更のみ
-                return (jrdbCode.getCourseShortName(jpString.CutStr(_KYRec, 0, 2)));
+                return (jrdbCode.getCourseShortName(jpString.CutStr(_KYRec, stpCourseCode - 1, lenCourseCode)));
             }
         }
 
@@ -99,7 +99,7 @@ namespace Tmark
         {
             get
             {
-                return (jpString.CutStr(_KYRec, 2, 2));
+                return (jpString.CutStr(_KYRec, stpYear - 1, lenYear));
             }
         }
 
@@ -108,7 +108,7 @@ namespace Tmark
         {
             get
             {
-                return (jpString.CutStr(_KYRec, 4, 1));
+                return (jpString.CutStr(_KYRec, stpRound - 1, lenRound));
             }
         }
 
@@ -118,7 +118,7 @@ namespace Tmark
             get
             {
                 // Hex day digit returned in decimal, so "b" becomes "11".
-                return (int.Parse(jpString.CutStr(_KYRec, 5, 1), System.Globalization.NumberStyles.HexNumber).ToString());
+                return (int.Parse(jpString.CutStr(_KYRec, stpDay - 1, lenDay), System.Globalization.NumberStyles.HexNumber).ToString());
             }
         }
 
@@ -127,7 +127,7 @@ namespace Tmark
         {
             get
             {
-                return (jpString.CutStr(_KYRec, 6, 2));
+                return (jpString.CutStr(_KYRec, stpRaceNo - 1, lenRaceNo));
             }
         }
 
@@ -136,7 +136,7 @@ namespace Tmark
         {
             get
             {
-                return (jpString.CutStr(_KYRec, 8, 2));
+                return (jpString.CutStr(_KYRec, stpHorseNo - 1, lenHorseNo));
             }
         }
 
@@ -145,10 +145,7 @@ namespace Tmark
         {
             get
             {
-                // Offset 154 is column 155; the stable rating below reads offset 155, column 156,
-                // through this field's constant, since each 1-based start equals the next field's
-                // zero-based offset.
-                return (jrdbCode.getChokyoYajirushi(jpString.CutStr(_KYRec, stpChokyoYajirushi-1, 1)));
+                return (jrdbCode.getChokyoYajirushi(jpString.CutStr(_KYRec, stpChokyoYajirushi - 1, lenChokyoYajirushi)));
             }
         }
 
@@ -157,7 +154,7 @@ namespace Tmark
         {
             get
             {
-                return (jrdbCode.getKyushaHyoka(jpString.CutStr(_KYRec, stpChokyoYajirushi, 1)));
+                return (jrdbCode.getKyushaHyoka(jpString.CutStr(_KYRec, stpKyushaHyoka - 1, lenKyushaHyoka)));
             }
         }
 
@@ -166,10 +163,7 @@ namespace Tmark
         {
             get
             {
-                // The seven mark columns 327 to 333 sit side by side; each later getter passes the
-                // previous field's constant as its offset, so IDMMark reads offset 327 (column
-                // 328) and GekisouMark offset 332 (column 333).
-                return (jrdbCode.getShirushi(jpString.CutStr(_KYRec, stpSougouMark - 1, 1)));
+                return (jrdbCode.getShirushi(jpString.CutStr(_KYRec, stpSougouMark - 1, lenSougouMark)));
             }
         }
 
@@ -178,7 +172,7 @@ namespace Tmark
         {
             get
             {
-                return (jrdbCode.getShirushi(jpString.CutStr(_KYRec, stpSougouMark, 1)));
+                return (jrdbCode.getShirushi(jpString.CutStr(_KYRec, stpIDMMark - 1, lenIDMMark)));
             }
         }
 
@@ -187,7 +181,7 @@ namespace Tmark
         {
             get
             {
-                return (jrdbCode.getShirushi(jpString.CutStr(_KYRec, stpIDMMark, 1)));
+                return (jrdbCode.getShirushi(jpString.CutStr(_KYRec, stpJyohoMark - 1, lenJyohoMark)));
             }
         }
 
@@ -196,7 +190,7 @@ namespace Tmark
         {
             get
             {
-                return (jrdbCode.getShirushi(jpString.CutStr(_KYRec, stpJyohoMark, 1)));
+                return (jrdbCode.getShirushi(jpString.CutStr(_KYRec, stpKishuMark - 1, lenKishuMark)));
             }
         }
 
@@ -205,7 +199,7 @@ namespace Tmark
         {
             get
             {
-                return (jrdbCode.getShirushi(jpString.CutStr(_KYRec, stpKishuMark, 1)));
+                return (jrdbCode.getShirushi(jpString.CutStr(_KYRec, stpKyushaMark - 1, lenKyushaMark)));
             }
         }
 
@@ -214,7 +208,7 @@ namespace Tmark
         {
             get
             {
-                return (jrdbCode.getShirushi(jpString.CutStr(_KYRec, stpKyushaMark, 1)));
+                return (jrdbCode.getShirushi(jpString.CutStr(_KYRec, stpChokyoMark - 1, lenChokyoMark)));
             }
         }
 
@@ -224,7 +218,7 @@ namespace Tmark
             get
             {
                 // The mark is set only when column 333 holds "1".
-                return (jrdbCode.getGekisouShirushi(jpString.CutStr(_KYRec, stpChokyoMark, 1)));
+                return (jrdbCode.getGekisouShirushi(jpString.CutStr(_KYRec, stpGekisouMark - 1, lenGekisouMark)));
             }
         }
 
@@ -235,7 +229,7 @@ namespace Tmark
             {
                 // Two bytes at columns 390 and 391 are passed whole, so only the space-padded form
                 // " 1" maps to a symbol.
-                return (jrdbCode.getTenkaiShirushi(jpString.CutStr(_KYRec, stpTenkaiGoalJun - 1, 2)));
+                return (jrdbCode.getTenkaiShirushi(jpString.CutStr(_KYRec, stpTenkaiGoalJun - 1, lenTenkaiGoalJun)));
             }
         }
 
@@ -244,7 +238,7 @@ namespace Tmark
         {
             get
             {
-                return (jrdbCode.getTenkaiKigo(jpString.CutStr(_KYRec, stpTenkaiKigo - 1, 1)));
+                return (jrdbCode.getTenkaiKigo(jpString.CutStr(_KYRec, stpTenkaiKigo - 1, lenTenkaiKigo)));
             }
         }
 
@@ -254,7 +248,7 @@ namespace Tmark
             get
             {
                 // Column 538 is the last byte read, which sets the minimum record length.
-                return (jrdbCode.getMankenShirushi(jpString.CutStr(_KYRec, stpMankenMark - 1, 1)));
+                return (jrdbCode.getMankenShirushi(jpString.CutStr(_KYRec, stpMankenMark - 1, lenMankenMark)));
             }
         }
 
