@@ -59,7 +59,6 @@ namespace Tmark
         public void JRDBFile2Umashirushi(List<String> lstDates, String appPath, TmarkSettings settings)
         {
 
-            string TFJVPath = settings.TFJVPath;
             // One builder is reused for every path; each Clear() after ToString() keeps the next
             // path from starting with the previous one.
             StringBuilder stringBuff = new StringBuilder();
@@ -219,17 +218,17 @@ namespace Tmark
                 case "20":
                 case "21":
                 case "22":
-                    String jrdbFileName = stringBuff.Append(JRDBFilePath).Append(strKYFilePrefix).Append(FileDate).Append(".txt").ToString();
+                    String jrdbKYFileName = stringBuff.Append(JRDBFilePath).Append(strKYFilePrefix).Append(FileDate).Append(".txt").ToString();
                     stringBuff.Clear();
 
-                    InsertJRDBKYFileToShirushi(jrdbFileName, TFJVShirushiPath, MarkKind);
+                    InsertJRDBKYFileToShirushi(jrdbKYFileName, TFJVShirushiPath, MarkKind);
                     break;
                 case "23":
                 case "24":
-                    String jrdbFileName2 = stringBuff.Append(JRDBFilePath).Append(strCYFilePrefix).Append(FileDate).Append(".txt").ToString();
+                    String jrdbCYFileName = stringBuff.Append(JRDBFilePath).Append(strCYFilePrefix).Append(FileDate).Append(".txt").ToString();
                     stringBuff.Clear();
 
-                    InsertJRDBCYFileToShirushi(jrdbFileName2, TFJVShirushiPath,MarkKind);
+                    InsertJRDBCYFileToShirushi(jrdbCYFileName, TFJVShirushiPath,MarkKind);
                     break;
                 default:
                     break;
@@ -247,7 +246,6 @@ namespace Tmark
             StreamReader jrdbFileReader = new StreamReader(jrdbFileName,Encoding.GetEncoding("shift_jis"));
 
             List<JRDBKYdata> allData = new List<JRDBKYdata>();
-            int iRecCounter = 0;
 
             while (!jrdbFileReader.EndOfStream)
             {
@@ -255,7 +253,6 @@ namespace Tmark
                 jrdbData.KYRec = jrdbFileReader.ReadLine();
 
                 allData.Add(jrdbData);
-                iRecCounter++;
             }
 
             jrdbFileReader.Close();
@@ -428,7 +425,6 @@ namespace Tmark
             StreamReader jrdbFileReader = new StreamReader(jrdbFileName, Encoding.GetEncoding("shift_jis"));
 
             List<JRDBCYdata> allData = new List<JRDBCYdata>();
-            int iRecCounter = 0;
 
             while (!jrdbFileReader.EndOfStream)
             {
@@ -436,7 +432,6 @@ namespace Tmark
                 jrdbData.CYRec = jrdbFileReader.ReadLine();
 
                 allData.Add(jrdbData);
-                iRecCounter++;
             }
 
             jrdbFileReader.Close();
@@ -451,29 +446,29 @@ namespace Tmark
         /// </summary>
         private void InsertJRDBCYRecToShirushi(List<JRDBCYdata> lstData, String tfjvShirushiPath, String MarkKind)
         {
-            List<JRDBCYdata> lstKYData = new List<JRDBCYdata>();
+            List<JRDBCYdata> lstCYData = new List<JRDBCYdata>();
             String strPrevFileName = "";
             for (int i = 0; i < lstData.Count; i++)
             {
                 if (strPrevFileName != lstData[i].TFJVMarkFileName)
                 {
                     strPrevFileName = lstData[i].TFJVMarkFileName;
-                    if (lstKYData.Count > 0)
+                    if (lstCYData.Count > 0)
                     {
-                        InsertJRDBCYRecToSameShirushi(lstKYData, tfjvShirushiPath, MarkKind);
-                        lstKYData.Clear();
+                        InsertJRDBCYRecToSameShirushi(lstCYData, tfjvShirushiPath, MarkKind);
+                        lstCYData.Clear();
                     }
                     i--;
                 }
                 else
                 {
-                    lstKYData.Add(lstData[i]);
+                    lstCYData.Add(lstData[i]);
                 }
             }
-            if (lstKYData.Count > 0)
+            if (lstCYData.Count > 0)
             {
-                InsertJRDBCYRecToSameShirushi(lstKYData, tfjvShirushiPath, MarkKind);
-                lstKYData.Clear();
+                InsertJRDBCYRecToSameShirushi(lstCYData, tfjvShirushiPath, MarkKind);
+                lstCYData.Clear();
             }
 
         }
