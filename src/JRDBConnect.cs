@@ -57,10 +57,8 @@ namespace Tmark
 
                 st.Close();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string errmsg = ex.Message;
-
                 isOK = false;
             }
 
@@ -164,9 +162,8 @@ namespace Tmark
                 wFile.Dispose();
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string errmsg = ex.Message;
                 return (false);
             }
 
